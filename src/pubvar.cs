@@ -558,7 +558,7 @@ public partial class pubvar:MonoBehaviour
 		mydic2.wid[549] = 549; mydic2.engword[549] = "prep";  mydic2.chnword[549] = "(n.)預備；預習工作";  mydic2.fn[549] = "prep"; mydic2.avoiditems[549] = ""; mydic2.rankx[549] = 1; mydic2.preferitems[549] = "";
 		mydic2.wid[550] = 550; mydic2.engword[550] = "skip";  mydic2.chnword[550] = "(v.)故意不出席";  mydic2.fn[550] = "skip"; mydic2.avoiditems[550] = ""; mydic2.rankx[550] = 1; mydic2.preferitems[550] = "";
 
-		for (i = 0; i < myint; i ++)
+		for (i = 1; i < myint; i ++)
 		{
 			switch (ra)  
 			{

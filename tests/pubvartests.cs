@@ -7,15 +7,16 @@ public class pubvartests
 	{
 		pubvar p = new pubvar();
 		p.initMydic(0);
-		Assert.Equal(551, p.myint);
-		Assert.Equal(2, p.mydic.wid[2]);
-		Assert.Equal("high school", p.mydic.engword[2]);
-		Assert.Equal("(n.或phr.)高中(可能含初中)", p.mydic.chnword[2]);
-		Assert.Equal("high school", p.mydic.fn[2]);
-		Assert.Equal("senior high school", p.mydic.avoiditems[2]);
-		Assert.Equal(1, p.mydic.rankx[2]);
-		Assert.Equal("", p.mydic.preferitems[2]);
-		Assert.Equal("skip", p.mydic.engword[550]);
+		Assert.Equal(550, p.myint);
+		Assert.Equal("convergent", p.mydic.engword[0]);
+		Assert.Equal(2, p.mydic.wid[1]);
+		Assert.Equal("high school", p.mydic.engword[1]);
+		Assert.Equal("(n.或phr.)高中(可能含初中)", p.mydic.chnword[1]);
+		Assert.Equal("high school", p.mydic.fn[1]);
+		Assert.Equal("senior high school", p.mydic.avoiditems[1]);
+		Assert.Equal(1, p.mydic.rankx[1]);
+		Assert.Equal("", p.mydic.preferitems[1]);
+		Assert.Equal("skip", p.mydic.engword[549]);
 	}
 
 	[Theory]
@@ -37,6 +38,6 @@ public class pubvartests
 		pubvar p = new pubvar();
 		p.initMydic(1);
 		p.initMydic(0);
-		Assert.Equal(551, p.myint);
+		Assert.Equal(550, p.myint);
 	}
 }
